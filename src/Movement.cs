@@ -15,9 +15,9 @@ public class Movement : MonoBehaviour
 	// Update is called once per frame
 	void Update () 
     {
-        // Every coordinate is divided by speed, including y and z. For example, player x 8 with
-        // speed 4 gives x 2.
-        this.transform.position = new Vector3((player.transform.position.x), transform.position.y, transform.position.z)/speed;
+        // Only the player's x is divided by speed; y and z stay this object's own. For example,
+        // player x 8 with speed 4 gives x 2.
+        this.transform.position = new Vector3((player.transform.position.x)/speed, transform.position.y, transform.position.z);
 	
 	}
 }
