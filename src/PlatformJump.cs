@@ -6,12 +6,14 @@ public class PlatformJump : MonoBehaviour
 
     public void OnTriggerEnter2D(Collider2D collider)
     {
-        // Any collider entering or leaving the platform trigger changes this flag.
+        // Counts the colliders in all platform triggers: grounded stays true while any is still in.
+        player.platformContacts++;
         player.grounded = true;
     }
 
     public void OnTriggerExit2D(Collider2D collider)
     {
-        player.grounded = false;
+        player.platformContacts--;
+        player.grounded = player.platformContacts > 0;
     }
 }

@@ -7,12 +7,13 @@ public class playerMovement : MonoBehaviour
     public Sprite[] still;
     public Sprite[] walking;
     public GameObject platform;
-    public float  jumpspeed;
+    public float  jumpspeed = 6.0F;
 
     /// <summary>
     /// Only PlatformJump sets this flag, so jumping needs such a trigger in the scene.
     /// </summary>
     public bool grounded = false;
+    public int platformContacts;
 
     void Update()
     {
@@ -38,7 +39,7 @@ public class playerMovement : MonoBehaviour
         if (Input.GetKey(KeyCode.Space) && (grounded))
         {
             // This also zeroes horizontal velocity. Walking moves the transform directly.
-            this.rigidbody2D.velocity = new Vector2(0.0F, 6.0F);
+            this.rigidbody2D.velocity = new Vector2(0.0F, jumpspeed);
 
         }
     }
