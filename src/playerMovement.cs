@@ -46,19 +46,15 @@ public class playerMovement : MonoBehaviour
 
     public void right()
     {
-        int i = 0;
-        this.GetComponent<SpriteRenderer>().sprite = walking[i];
+        this.GetComponent<SpriteRenderer>().sprite = walking[0];
         // The sign of x scale sets facing: 1 faces right and -1 mirrors the sprite.
         this.transform.localScale = new Vector3(1.0F, this.transform.localScale.y, this.transform.localScale.z);
-        i = 1;
     }
 
     public void left()
     {
-        int i = 0;
-        this.GetComponent<SpriteRenderer>().sprite = walking[i];
+        this.GetComponent<SpriteRenderer>().sprite = walking[0];
         this.transform.localScale = new Vector3(-1.0F, this.transform.localScale.y, this.transform.localScale.z);
-        i = 1;
     }
 
     public void stand()
